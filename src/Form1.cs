@@ -57,8 +57,11 @@ OpenFileDialog1.ShowDialog();
 		{
 			// Druckausgabe zu Vorschau Objekt
 			PrintPreviewDialog1.Document = PrintDocument1;
+			// Vorschau und Druckdialog (Mono) lassen ihre Druckausgabe am Dokument: nach dem Dialog gilt wieder die alte
+			PrintController controller = PrintDocument1.PrintController;
 			// Vorschaudialog wird geöfnnet
 			PrintPreviewDialog1.ShowDialog();
+			PrintDocument1.PrintController = controller;
 		}
 		private void DrucksetupToolStripMenuItem_Click(object sender, EventArgs e)
 		{
@@ -75,6 +78,7 @@ OpenFileDialog1.ShowDialog();
 			// Gleiches vorgehen wie bei Druckvorschau usw.
 			// PrintDialog1 dem Dokument zuordnen
 			PrintDialog1.Document = PrintDocument1;
+			PrintController controller = PrintDocument1.PrintController;
 
 			// Dialog Ergebnis wird geprüft
 			if (PrintDialog1.ShowDialog() == DialogResult.OK)
@@ -82,6 +86,7 @@ OpenFileDialog1.ShowDialog();
 				// Dokument wird gedruckt
 				PrintDocument1.Print();
 			}
+			PrintDocument1.PrintController = controller;
 		}
 		// Drucken
 		private void PrintDocument1_PrintPage(object sender, PrintPageEventArgs e)
