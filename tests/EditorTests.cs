@@ -58,9 +58,10 @@ namespace Textdokument.Tests
 			Assert.True(editor.IsDisposed);
 		}
 
-		// Wählt im Farbdialog ein Grundfarbfeld (Rot) und OK; gibt die Farbe zurück, die der Dialog dann zeigt (Rot, Grün, Blau).
-		private static Color ChooseColour(ToolStripMenuItem item)
+		// Wählt im Farbdialog ein Grundfarbfeld (Rot) und OK: die Farbe, die der Dialog dann zeigt (Rot, Grün, Blau), gilt danach.
+		private static void AssertColourChosen(ToolStripMenuItem item, Func<Color> applied)
 		{
+			Color before = applied();
 			Color chosen = Color.Empty;
 			Answer(item.PerformClick, "Color", d => {
 				Control swatch = All<Control>(d).Where(c => c.GetType().Name == "SmallColorControl").ElementAt(56);
@@ -69,27 +70,22 @@ namespace Textdokument.Tests
 				chosen = Color.FromArgb(rgb[0], rgb[1], rgb[2]);
 				Press(d, "OK");
 			});
-			return chosen;
+			Assert.NotEqual(before.ToArgb(), chosen.ToArgb());
+			Assert.Equal(chosen.ToArgb(), applied().ToArgb());
 		}
 
 		[Fact]
 		public void Hintegrundfarbe_setzt_die_gewaehlte_Farbe()
 		{
 			Form1 editor = Editor();
-			Color before = editor.RichTextBox1.BackColor;
-			Color chosen = ChooseColour(editor.HintegrundfarbeToolStripMenuItem);
-			Assert.NotEqual(before.ToArgb(), chosen.ToArgb());
-			Assert.Equal(chosen.ToArgb(), editor.RichTextBox1.BackColor.ToArgb());
+			AssertColourChosen(editor.HintegrundfarbeToolStripMenuItem, () => editor.RichTextBox1.BackColor);
 		}
 
 		[Fact]
 		public void Schriftfarbe_setzt_die_gewaehlte_Farbe()
 		{
 			Form1 editor = Editor();
-			Color before = editor.RichTextBox1.ForeColor;
-			Color chosen = ChooseColour(editor.SchriftfarbeToolStripMenuItem);
-			Assert.NotEqual(before.ToArgb(), chosen.ToArgb());
-			Assert.Equal(chosen.ToArgb(), editor.RichTextBox1.ForeColor.ToArgb());
+			AssertColourChosen(editor.SchriftfarbeToolStripMenuItem, () => editor.RichTextBox1.ForeColor);
 		}
 
 		[Fact]
