@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using Textdokument;
 using Textdokument.My;
 using Xunit;
 

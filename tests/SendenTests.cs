@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Threading;
 using Textdokument.My;
 using Xunit;
 using static Textdokument.Tests.Dialog;
