@@ -16,20 +16,26 @@ namespace Textdokument
 		// Hintergrundfarbe
 		private void HintegrundfarbeToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			ColorDialog1.ShowDialog();
-			RichTextBox1.BackColor = ColorDialog1.Color;
+			if (ColorDialog1.ShowDialog() == DialogResult.OK)
+			{
+				RichTextBox1.BackColor = ColorDialog1.Color;
+			}
 		}
 		// Schriftfarbe
 		private void SchriftfarbeToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			ColorDialog1.ShowDialog();
-			RichTextBox1.ForeColor = ColorDialog1.Color;
+			if (ColorDialog1.ShowDialog() == DialogResult.OK)
+			{
+				RichTextBox1.ForeColor = ColorDialog1.Color;
+			}
 		}
 		// Schriftart
 		private void SchriftartToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			FontDialog1.ShowDialog();
-			RichTextBox1.SelectionFont = FontDialog1.Font;
+			if (FontDialog1.ShowDialog() == DialogResult.OK)
+			{
+				RichTextBox1.SelectionFont = FontDialog1.Font;
+			}
 		}
 		// Speichern
 		private void SpeichernToolStripMenuItem_Click(object sender, EventArgs e)

@@ -59,19 +59,28 @@ namespace Textdokument.Tests
 		}
 
 		// Wählt im Farbdialog ein Grundfarbfeld (Rot) und OK: die Farbe, die der Dialog dann zeigt (Rot, Grün, Blau), gilt danach.
+		// Ein anderes Feld und Abbrechen ändern dann nichts.
 		private static void AssertColourChosen(ToolStripMenuItem item, Func<Color> applied)
 		{
 			Color before = applied();
-			Color chosen = Color.Empty;
-			Answer(item.PerformClick, "Color", d => {
-				Control swatch = All<Control>(d).Where(c => c.GetType().Name == "SmallColorControl").ElementAt(56);
-				typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(swatch, new object[] { EventArgs.Empty });
-				int[] rgb = All<TextBox>(d).Skip(3).Select(t => int.Parse(t.Text)).ToArray();
-				chosen = Color.FromArgb(rgb[0], rgb[1], rgb[2]);
-				Press(d, "OK");
-			});
+			Color chosen = ChooseColour(item, 56, "OK");
 			Assert.NotEqual(before.ToArgb(), chosen.ToArgb());
 			Assert.Equal(chosen.ToArgb(), applied().ToArgb());
+			Assert.NotEqual(chosen.ToArgb(), ChooseColour(item, 0, "Cancel").ToArgb());
+			Assert.Equal(chosen.ToArgb(), applied().ToArgb());
+		}
+
+		private static Color ChooseColour(ToolStripMenuItem item, int field, string button)
+		{
+			Color shown = Color.Empty;
+			Answer(item.PerformClick, "Color", d => {
+				Control swatch = All<Control>(d).Where(c => c.GetType().Name == "SmallColorControl").ElementAt(field);
+				typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(swatch, new object[] { EventArgs.Empty });
+				int[] rgb = All<TextBox>(d).Skip(3).Select(t => int.Parse(t.Text)).ToArray();
+				shown = Color.FromArgb(rgb[0], rgb[1], rgb[2]);
+				Press(d, button);
+			});
+			return shown;
 		}
 
 		[Fact]
