@@ -94,11 +94,25 @@ OpenFileDialog1.ShowDialog();
 			}
 			PrintDocument1.PrintController = controller;
 		}
+		// Stelle im Text, ab der die nächste Seite gedruckt wird
+		private int printPosition;
 		// Drucken
 		private void PrintDocument1_PrintPage(object sender, PrintPageEventArgs e)
 		{
-			// Text wird auf die Seite ausgegeben
-			e.Graphics.DrawString(RichTextBox1.Text, RichTextBox1.Font, Brushes.Black, 100, 100);
+			// Text wird ab der Stelle auf die Seite ausgegeben, so weit er in die Ränder passt; der Rest kommt auf die nächsten Seiten
+			string text = RichTextBox1.Text.Substring(printPosition);
+			int chars, lines;
+			using (StringFormat format = new StringFormat(StringFormatFlags.LineLimit))
+			{
+				e.Graphics.MeasureString(text, RichTextBox1.Font, e.MarginBounds.Size, format, out chars, out lines);
+				e.Graphics.DrawString(text.Substring(0, chars), RichTextBox1.Font, Brushes.Black, e.MarginBounds, format);
+			}
+			printPosition += chars;
+			e.HasMorePages = printPosition < RichTextBox1.Text.Length;
+			if (!e.HasMorePages)
+			{
+				printPosition = 0;
+			}
 		}
 		//OpenFileDialog
 		private void OpenFileDialog1_FileOk(object sender, System.ComponentModel.CancelEventArgs e)

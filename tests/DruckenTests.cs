@@ -15,12 +15,16 @@ namespace Textdokument.Tests
 		private const string Printer = "/tmp/textdokument-printer.ps";
 
 		[Fact]
-		public void Druckvorschau_nach_dem_Drucken_zeigt_die_Seite_des_Dokuments()
+		public void Druckvorschau_nach_dem_Drucken_zeigt_alle_Seiten_des_Dokuments()
 		{
 			Form1 editor = Editor();
-			Answer(editor.DruckenToolStripMenuItem1.PerformClick, "Print", d => Press(d, "OK"));
+			// Der Text reicht über mehrere Seiten.
+			editor.RichTextBox1.Text = string.Join("\n", Enumerable.Range(1, 200).Select(i => "Zeile " + i));
 			int pages = 0;
 			editor.PrintDocument1.PrintPage += (s, e) => pages++;
+			Answer(editor.DruckenToolStripMenuItem1.PerformClick, "Print", d => Press(d, "OK"));
+			int printed = pages;
+			pages = 0;
 			bool error = true;
 			Answer(editor.DruckvorschauToolStripMenuItem.PerformClick, "PrintPreviewDialog", d => {
 				Application.DoEvents();
@@ -32,7 +36,8 @@ namespace Textdokument.Tests
 				d.Close();
 			});
 			Assert.Same(editor.PrintDocument1, editor.PrintPreviewDialog1.Document);
-			Assert.Equal(1, pages);
+			Assert.True(printed > 1);
+			Assert.Equal(printed, pages);
 			Assert.False(error);
 		}
 
